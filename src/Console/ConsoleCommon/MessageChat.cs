@@ -1,0 +1,11 @@
+using AlveNix.Net.Messaging;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Tray_Mac
+{
+	public enum MessageMode
+	{
+		Chat = 0,
+		Note
+	}
+}
