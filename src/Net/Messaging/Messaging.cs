@@ -1,4 +1,4 @@
-// Declares the namespace that MessageChat.cs imports; no line uses a member of it.
+// Declares the namespace that MessageMode.cs imports; no line uses a member of it.
 namespace AlveNix.Net.Messaging
 {
 }
